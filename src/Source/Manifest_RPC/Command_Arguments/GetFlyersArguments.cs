@@ -1,0 +1,4 @@
+namespace Manifest.RPC
+{
+    public record SessionResponseWrapper(Flyer[] Flyers, Flight[] Flights) { }
+}
